@@ -56,7 +56,7 @@ namespace Theming.Common
         public CameraSettingsTab CameraSettings { get; set; }
 
         [XmlElement("VideoAudioSettings")]
-        public VideoAudioSettingsTab VideoAudioSettings { get; set; }
+        public AudioConfigurationTab VideoAudioSettings { get; set; }
 
         [XmlElement("AppPassword")]
         public AppPasswordTab AppPassword { get; set; }

@@ -4,8 +4,9 @@ using System.Xml.Serialization;
 namespace Theming.Common
 {
     /// <summary>
-    /// Texts for audio configuration. The tooltip element is AutoGopTextTooltip, not
-    /// AutoGopTooltip, so theme files must use the name as written.
+    /// Texts for video and audio settings, read from the theme's VideoAudioSettings element. The
+    /// tooltip element is AutoGopTextTooltip, not AutoGopTooltip, so theme files must use the name
+    /// as written.
     /// </summary>
     [Serializable()]
     public class AudioConfigurationTab
