@@ -4,9 +4,8 @@ using System.Xml.Serialization;
 namespace Theming.Common
 {
     /// <summary>
-    /// Texts for video and audio settings, read from the theme's VideoAudioSettings element. The
-    /// tooltip element is AutoGopTextTooltip, not AutoGopTooltip, so theme files must use the name
-    /// as written.
+    /// Texts for audio configuration. The tooltip element is AutoGopTextTooltip, not
+    /// AutoGopTooltip, so theme files must use the name as written.
     /// </summary>
     [Serializable()]
     public class AudioConfigurationTab
